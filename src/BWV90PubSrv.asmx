@@ -1,0 +1,1 @@
+<%@ WebService Class="MILELOR.V9VIP.Service.BWV90PubSrv" %>
