@@ -22,8 +22,6 @@ namespace MILELOR.V9VIP.Service
         [WebMethod(Description = "【对外】库存查询接口")]
         public string GetBranchStock(string sKey, string sParam)
         {
-            // Key and parameter string pass through unchecked; any validation or null handling is
-            // left to VIPPubCmd.
             return VIPPubCmd.GetBranchStock(sKey, sParam);
         }
 
